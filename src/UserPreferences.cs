@@ -92,8 +92,7 @@ public class UserPreferences : MonoBehaviour
 
 	/// <summary>
 	/// A key other than "QRE" or "IG" matches no case, so the static ids keep their current values,
-	/// which are empty strings on first load. The "QRE" case leaves both AdColony statics
-	/// unchanged.
+	/// which are empty strings on first load.
 	/// </summary>
 	private void SetAdIds(string _userPref)
 	{
@@ -105,6 +104,8 @@ public class UserPreferences : MonoBehaviour
 			admobInterstitialId = admobInterstitialId_Android_QRE;
 			chartboostAppId = chartboostAppId_Android_QRE;
 			chartboostAppSignature = chartboostAppSignature_Android_QRE;
+			adcolonyAppId = adcolonyAppId_Android_QRE;
+			adcolonyZoneId = adColonyZoneId_Android_QRE;
 			break;
 
 		case "IG":

@@ -28,6 +28,8 @@ public class showADSTests
 		Assert.Equal ("YOUR_ADMOB_INTERSTITIAL_ID_QRE", UserPreferences.admobInterstitialId);
 		Assert.Equal ("YOUR_CHARTBOOST_APP_ID_QRE", UserPreferences.chartboostAppId);
 		Assert.Equal ("YOUR_CHARTBOOST_APP_SIGNATURE_QRE", UserPreferences.chartboostAppSignature);
+		Assert.Equal ("YOUR_ADCOLONY_APP_ID_QRE", UserPreferences.adcolonyAppId);
+		Assert.Equal ("YOUR_ADCOLONY_ZONE_ID_QRE", UserPreferences.adcolonyZoneId);
 		Assert.Equal ("https://play.google.com/store/apps/developer?id=SampleGamesStudio", UserPreferences.moreAppsLink);
 		Assert.Equal ("https://play.google.com/store/apps/details?id=cue.training.liifeguard.cost.rescue.training", UserPreferences.rateUsLink);
 	}
